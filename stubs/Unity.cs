@@ -1,0 +1,30 @@
+// Stand-ins for the Unity engine, Photon's network view and the player's motor.
+
+namespace UnityEngine
+{
+    public class MonoBehaviour
+    {
+        public bool enabled = true;
+
+        public MonoBehaviour[] components;
+
+        public MonoBehaviour GetComponent(Type type)
+        {
+            return Array.Find(components, type.IsInstanceOfType);
+        }
+
+        public T GetComponent<T>() where T : MonoBehaviour
+        {
+            return (T) GetComponent(typeof (T));
+        }
+    }
+
+    public class Camera : MonoBehaviour { }
+}
+
+public class PhotonView : UnityEngine.MonoBehaviour
+{
+    public bool isMine;
+}
+
+public class FirstPersonControl : UnityEngine.MonoBehaviour { }
