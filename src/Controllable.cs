@@ -18,8 +18,7 @@ public class Controllable : UnityEngine.MonoBehaviour
         if (!photonView.isMine)
         {
             // The motor is fetched here, replacing any assigned reference.
-            characterMotor =
-                (FirstPersonControl) GetComponent(typeof (FirstPersonControl));
+            characterMotor = GetComponent<FirstPersonControl>();
             characterMotor.enabled = false;
         }
     }
