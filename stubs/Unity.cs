@@ -8,14 +8,9 @@ namespace UnityEngine
 
         public MonoBehaviour[] components;
 
-        public MonoBehaviour GetComponent(Type type)
-        {
-            return Array.Find(components, type.IsInstanceOfType);
-        }
-
         public T GetComponent<T>() where T : MonoBehaviour
         {
-            return (T) GetComponent(typeof (T));
+            return (T) Array.Find(components, component => component is T);
         }
     }
 
